@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class blockImageControl : MonoBehaviour
+{
+    /// <summary>
+    /// Set in the Inspector, since no code here assigns it.
+    /// </summary>
+    public Sprite SpriteDefault;
+}
