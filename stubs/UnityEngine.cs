@@ -103,7 +103,7 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(int sceneBuildIndex)
         {
             loadedScene = sceneBuildIndex;
-            Console.WriteLine("Scene " + sceneBuildIndex + " loaded");
+            Debug.Log("Scene " + sceneBuildIndex + " loaded");
         }
     }
 }
