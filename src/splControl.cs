@@ -20,20 +20,24 @@ public class splControl : MonoBehaviour {
     {
         popupNetwork.SetActive(false);
 
+        interAdControl = new InterstitialAdControl();
+        // Started before startSDK, so a finish raised synchronously can stop it.
+        networkErrorRoutine = StartCoroutine(RunGameonNetWorkError());
+
         //Init SDK
         ConstantSdk.sdkControl = new SDKControl();
         // Subscribed before startSDK so a finish raised during startup is not missed.
         ConstantSdk.sdkControl.onFinish += HandleOnFinish;
         ConstantSdk.sdkControl.startSDK();
-
-        interAdControl = new InterstitialAdControl();
-
-        // Runs after startSDK, so a finish raised synchronously sees this field still null.
-        networkErrorRoutine = StartCoroutine(RunGameonNetWorkError());
     }
 
     void Start()
     {
+    }
+
+    void OnDestroy()
+    {
+        ConstantSdk.sdkControl.onFinish -= HandleOnFinish;
     }
 
     IEnumerator RunGameonNetWorkError()
@@ -78,7 +82,6 @@ public class splControl : MonoBehaviour {
             }
 
         interAdControl.loadAndShowAds("start_app");
-        // Null when HandleOnFinish fires inside startSDK, before Awake assigns the routine.
         if (networkErrorRoutine != null)
             StopCoroutine(networkErrorRoutine);
         // The game opens whether or not a list arrived.

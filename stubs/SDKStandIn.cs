@@ -1,4 +1,4 @@
-// Plain stand-in for the native ad SDK, an ad service that is not rebuilt: it serves no ads and answers from the two settings below.
+// Plain stand-in for the native ad SDK, an ad service that is not rebuilt: it serves no ads and answers from the settings below.
 using System.Collections;
 using SDK.Common;
 using UnityEngine;
@@ -9,6 +9,8 @@ namespace SDK
 		// Whether the ad server can be reached, and the more-app list it sends (null: none).
 		public static bool networkUp = true;
 		public static string moreApp;
+		// Whether it answers inside startSDK rather than on the next frame.
+		public static bool answerAtOnce;
 
 		ISDKListener listener;
 
@@ -24,7 +26,8 @@ namespace SDK
 
 		IEnumerator AnswerFromServer()
 		{
-			yield return null;
+			if (!answerAtOnce)
+				yield return null;
 			if (networkUp)
 				listener.onFinish(1, "");
 			else

@@ -11,8 +11,9 @@ using Xunit;
 // One class, so the tests that share the stand-ins' static state never run in parallel.
 public class SplashTests
 {
-    static splControl Open(bool networkUp, string moreApp)
+    static splControl Open(bool networkUp, string moreApp, bool answerAtOnce = false)
     {
+        SDKStandIn.answerAtOnce = answerAtOnce;
         MonoBehaviour.Reset();
         SceneManager.loadedScene = -1;
         SDKStandIn.networkUp = networkUp;
@@ -39,6 +40,17 @@ public class SplashTests
         MonoBehaviour.Frame(0.3f);
         Assert.Equal(-1, SceneManager.loadedScene);
         MonoBehaviour.Frame(0.2f);
+        Assert.Equal(1, SceneManager.loadedScene);
+        MonoBehaviour.Frame(7);
+        Assert.False(splash.popupNetwork.activeSelf);
+    }
+
+    [Fact]
+    public void FinishInsideStartSdkAlsoLoadsTheGameAndStopsTheFallback()
+    {
+        var splash = Open(true, null, true);
+
+        MonoBehaviour.Frame(0.5f);
         Assert.Equal(1, SceneManager.loadedScene);
         MonoBehaviour.Frame(7);
         Assert.False(splash.popupNetwork.activeSelf);
