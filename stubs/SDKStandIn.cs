@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace SDK
 {
-	public class SDKStandIn : MonoBehaviour, SDKClient, IntertitialAdClient  {
+	public class SDKStandIn : MonoBehaviour, SDKClient, InterstitialAdClient  {
 		// Whether the ad server can be reached, and the more-app list it sends (null: none).
 		public static bool networkUp = true;
 		public static string moreApp;

@@ -3,7 +3,7 @@ using SDK.Common;
 namespace SDK.Api
 {
 	public class InterstitialAdControl  {
-		IntertitialAdClient client = new SDKStandIn();
+		InterstitialAdClient client = new SDKStandIn();
 
 		public void loadAndShowAds(string param)
 		{

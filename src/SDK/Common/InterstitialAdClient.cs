@@ -1,6 +1,6 @@
 namespace SDK.Common
 {
-	interface IntertitialAdClient  {
+	interface InterstitialAdClient  {
 		void setAdListener();
 		void loadAds(string param);
 		void loadAndShowAds (string param);
